@@ -13,7 +13,8 @@ public class FormSymbolsTests
 		{
 			string name = field.Name.Substring(1).ToUpperInvariant();
 			Assert.Equal(name, field.GetValue(null).ToString());
-			Assert.Single(fields, f => (__Symbol)f.GetValue(null) == new __Symbol(name.ToLowerInvariant()));
+			var typed = new __Symbol(name.ToLowerInvariant());
+			Assert.Single(fields, f => (__Symbol)f.GetValue(null) == typed);
 		}
 	}
 }
