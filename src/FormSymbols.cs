@@ -1,5 +1,4 @@
 using XSharp;
-using System.Runtime.CompilerServices;
 
 
 /// <summary>
